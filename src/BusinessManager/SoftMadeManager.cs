@@ -1,0 +1,32 @@
+using RenviRia.EntityManager;
+using RenviRia.HelpersManager;
+using System.Net;
+
+namespace RenviRia.BusinessManager
+{
+    public class SoftMadeManager
+    {
+        public static bool AddSoftMade(SoftMade softmade)
+        {
+            try
+            {
+                string url = "http://203.0.113.10:100/scsoftapi.asmx/AddMade";
+                string postParam = "username=" + WebUtility.UrlEncode(softmade.UserName) + "&madedesc=" + WebUtility.UrlEncode(softmade.MadeDesc) + "&madeprice=" + WebUtility.UrlEncode(softmade.MadePrice) + "&qq=" + WebUtility.UrlEncode(softmade.QQ);
+
+                string ret = HttpHelpers.SendDataByPostUTF8(url, postParam, new System.Net.CookieContainer(), "", null, "");
+                if (ret == "true")
+                {
+                    return true;
+                }
+                else {
+                    return false;
+                }
+                
+            }
+            catch
+            {
+                return false;
+            }
+        }
+    }
+}
