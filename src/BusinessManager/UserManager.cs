@@ -2,6 +2,7 @@ using RenviRia.EntityManager;
 using RenviRia.HelpersManager;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -22,7 +23,7 @@ namespace RenviRia.BusinessManager
                 paraslist.Add("password", password);
                 String param = Helpers.quoteParas(paraslist);
 
-                string url = "http://203.0.113.10:100/scsoftapi.asmx/Login1";
+                string url = ConfigurationManager.AppSettings["ServerUrl"] + "Login1";
                 string f = "<string xmlns=\"http://tempuri.org/\">(?<info>.+?)</string>";
                 Regex r = new Regex(f, RegexOptions.Singleline);
                 string html = HttpHelpers.SendDataByPostUTF8(url, param, new System.Net.CookieContainer(), "", null, "");
@@ -95,7 +96,7 @@ namespace RenviRia.BusinessManager
                 
                 String param = Helpers.quoteParas(paraslist);
 
-                string url = "http://203.0.113.10:100/scsoftapi.asmx/Register";
+                string url = ConfigurationManager.AppSettings["ServerUrl"] + "Register";
                 string f = "<string xmlns=\"http://tempuri.org/\">(?<info>.+?)</string>";
                 Regex r = new Regex(f, RegexOptions.Singleline);
                 string html = HttpHelpers.SendDataByPostUTF8(url, param, new System.Net.CookieContainer(), "", null, "");
@@ -121,7 +122,7 @@ namespace RenviRia.BusinessManager
 
                 String param = Helpers.quoteParas(paraslist);
 
-                string url = "http://203.0.113.10:100/scsoftapi.asmx/UpdatePwd";
+                string url = ConfigurationManager.AppSettings["ServerUrl"] + "UpdatePwd";
                 string f = "<string xmlns=\"http://tempuri.org/\">(?<info>.+?)</string>";
                 Regex r = new Regex(f, RegexOptions.Singleline);
                 string html = HttpHelpers.SendDataByPostUTF8(url, param, new System.Net.CookieContainer(), "", null, "");

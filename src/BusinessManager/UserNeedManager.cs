@@ -1,5 +1,6 @@
 using RenviRia.EntityManager;
 using RenviRia.HelpersManager;
+using System.Configuration;
 using System.Net;
 
 namespace RenviRia.BusinessManager
@@ -10,7 +11,7 @@ namespace RenviRia.BusinessManager
         {
             try
             {
-                string url = "http://203.0.113.10:100/scsoftapi.asmx/AddNeed";
+                string url = ConfigurationManager.AppSettings["ServerUrl"] + "AddNeed";
                 string postParam = "username=" + WebUtility.UrlEncode(userneed.UserName) + "&needname=" + WebUtility.UrlEncode(userneed.NeedName) + "&needdesc=" + WebUtility.UrlEncode(userneed.NeedDesc);
 
                 string ret = HttpHelpers.SendDataByPostUTF8(url, postParam, new System.Net.CookieContainer(), "", null, "");
