@@ -54,29 +54,17 @@ namespace ScSoftApi
                 {
                     body = reader.ReadToEnd();
                 }
-                // name=value&name=value, URL-encoded in UTF-8 (System.Web's parser is left out: under Mono it swaps
-                // the configuration of the process that loads it, which would hide the client's ServerUrl in tests)
-                Dictionary<string, string> form = new Dictionary<string, string>();
-                foreach (string pair in body.Split('&'))
-                {
-                    int i = pair.IndexOf('=');
-                    if (i > 0) form[WebUtility.UrlDecode(pair.Substring(0, i))] = WebUtility.UrlDecode(pair.Substring(i + 1));
-                }
                 string[] segments = context.Request.Url.Segments;
                 string answer;
                 try
                 {
-                    answer = Answer(segments[segments.Length - 1], form);
-                    if (answer == null)
-                    {
-                        context.Response.StatusCode = 404;
-                        answer = "";
-                    }
+                    answer = Answer(segments[segments.Length - 1], ParseForm(body));
                 }
-                catch (KeyNotFoundException)
+                catch (KeyNotFoundException ex)
                 {
+                    // an unknown method or a missing parameter, which an asmx service answers with 500 too
                     context.Response.StatusCode = 500;
-                    answer = "missing parameter";
+                    answer = ex.Message;
                 }
                 byte[] data = Encoding.UTF8.GetBytes(answer);
                 context.Response.ContentType = "text/xml; charset=utf-8";
@@ -95,8 +83,21 @@ namespace ScSoftApi
                 case "UpdatePwd": return XmlString(UpdatePwd(form["username"], form["oldPwd"], form["newPwd"]));
                 case "AddNeed": return AddNeed(form["username"], form["needname"], form["needdesc"]) ? "true" : "false";
                 case "AddMade": return AddMade(form["username"], form["madedesc"], form["madeprice"], form["qq"]) ? "true" : "false";
-                default: return null;
+                default: throw new KeyNotFoundException("unknown method " + method);
             }
+        }
+
+        // name=value&name=value, URL-encoded in UTF-8. System.Web's parser is left out: under Mono, loading it swaps
+        // the configuration of the whole process, which would hide the client's ServerUrl when both run in tests.
+        private static Dictionary<string, string> ParseForm(string body)
+        {
+            Dictionary<string, string> form = new Dictionary<string, string>();
+            foreach (string pair in body.Split('&'))
+            {
+                int i = pair.IndexOf('=');
+                if (i > 0) form[WebUtility.UrlDecode(pair.Substring(0, i))] = WebUtility.UrlDecode(pair.Substring(i + 1));
+            }
+            return form;
         }
 
         // The answer of an asmx method returning a string; only &, < and > are escaped in element text.
