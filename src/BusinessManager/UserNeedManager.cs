@@ -2,6 +2,7 @@ using RenviRia.EntityManager;
 using RenviRia.HelpersManager;
 using System.Configuration;
 using System.Net;
+using System.Text.RegularExpressions;
 
 namespace RenviRia.BusinessManager
 {
@@ -15,6 +16,7 @@ namespace RenviRia.BusinessManager
                 string postParam = "username=" + WebUtility.UrlEncode(userneed.UserName) + "&needname=" + WebUtility.UrlEncode(userneed.NeedName) + "&needdesc=" + WebUtility.UrlEncode(userneed.NeedDesc);
 
                 string ret = HttpHelpers.SendDataByPostUTF8(url, postParam, new System.Net.CookieContainer(), "", null, "");
+                ret = Regex.Match(ret, "<boolean xmlns=\"http://tempuri.org/\">(?<info>.+?)</boolean>").Groups["info"].Value;
                 if (ret == "true")
                 {
                     return true;

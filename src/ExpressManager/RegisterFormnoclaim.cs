@@ -209,8 +209,10 @@ namespace RenviRia.ExpressManager
         /// </summary>
         public bool ShowInfo()
         {
-            // Fields are checked in tab order and the first empty one ends the check, so this call
-            // turns on only that one warning. A value equal to its hint counts as empty.
+            // Every warning is cleared first. Fields are checked in tab order and the first empty one
+            // ends the check, so only that one warning shows. A value equal to its hint counts as empty.
+            this.lblusernameW.Visible = this.lblpwdW.Visible = this.lblpwd2W.Visible = false;
+            this.lblphoneW.Visible = this.lblqqW.Visible = this.lblemailW.Visible = false;
             if (this.txtUserName.Text.Trim() == "" || this.txtUserName.Text.Trim() == "用户名")
             {
                 this.lblusernameW.Visible = true;

@@ -81,8 +81,8 @@ namespace ScSoftApi
                 case "Register": return XmlString(Register(form["username"], form["password"], form["qq"], form["email"], form["sfid"]));
                 case "Login1": return XmlString(Login(form["username"], form["password"]));
                 case "UpdatePwd": return XmlString(UpdatePwd(form["username"], form["oldPwd"], form["newPwd"]));
-                case "AddNeed": return AddNeed(form["username"], form["needname"], form["needdesc"]) ? "true" : "false";
-                case "AddMade": return AddMade(form["username"], form["madedesc"], form["madeprice"], form["qq"]) ? "true" : "false";
+                case "AddNeed": return XmlString(AddNeed(form["username"], form["needname"], form["needdesc"]) ? "true" : "false", "boolean");
+                case "AddMade": return XmlString(AddMade(form["username"], form["madedesc"], form["madeprice"], form["qq"]) ? "true" : "false", "boolean");
                 default: throw new KeyNotFoundException("unknown method " + method);
             }
         }
@@ -100,11 +100,12 @@ namespace ScSoftApi
             return form;
         }
 
-        // The answer of an asmx method returning a string; only &, < and > are escaped in element text.
-        private static string XmlString(string text)
+        // The answer of an asmx method returning a string, or a bool with element "boolean"; only &, < and > are
+        // escaped in element text.
+        private static string XmlString(string text, string element = "string")
         {
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<string xmlns=\"http://tempuri.org/\">"
-                + text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</string>";
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<" + element + " xmlns=\"http://tempuri.org/\">"
+                + text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</" + element + ">";
         }
 
         private User Find(string username)
