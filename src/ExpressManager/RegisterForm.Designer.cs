@@ -57,7 +57,7 @@ namespace RenviRia.ExpressManager
             this.picregister.TabIndex = 1;
             this.picregister.TabStop = false;
             this.picregister.Click += new System.EventHandler(this.picregister_Click);
-            this.picregister.MouseEnter += new System.EventHandler(this.piclogin_MouseEnter);
+            this.picregister.MouseEnter += new System.EventHandler(this.picregister_MouseEnter);
             this.picregister.MouseLeave += new System.EventHandler(this.picregister_MouseLeave);
             // 
             // pictureBox1

@@ -156,7 +156,7 @@ namespace RenviRia.ExpressManager
             registerform = null;
         }
 
-        private void piclogin_MouseEnter(object sender, EventArgs e)
+        private void picregister_MouseEnter(object sender, EventArgs e)
         {
             this.picregister.Image = Properties.Resources.registerbt2;
         }
