@@ -35,10 +35,10 @@ namespace RenviRia.BusinessManager
 
                     using (StringReader stringReader = new StringReader(html))
                     {
-                        var items = new Newtonsoft.Json.JsonSerializer();
-                        u = ((User)items.Deserialize(new Newtonsoft.Json.JsonTextReader(stringReader), typeof(User)));
+                        var serializer = new Newtonsoft.Json.JsonSerializer();
+                        u = serializer.Deserialize<User>(new Newtonsoft.Json.JsonTextReader(stringReader));
 
-                        bool flag = false;
+                        bool hasRight = false;
                         foreach (UserRight userright in u.UrList)
                         {
                             if (userright.SoftId == 3)
@@ -51,11 +51,11 @@ namespace RenviRia.BusinessManager
                                     ret = "1";
                                 }
 
-                                flag = true;
+                                hasRight = true;
                                 break;
                             }
                         }
-                        if (flag == false)
+                        if (hasRight == false)
                         {
                             ret = "1";
                         }
