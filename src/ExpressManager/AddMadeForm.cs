@@ -44,8 +44,7 @@ namespace RenviRia.ExpressManager
              made.MadePrice = "";
              made.MadeResult = "";
              made.UserName = MainForm.user.UserName;
-          bool flag  = SoftMadeManager.AddSoftMade(made);
-          if (flag == true)
+          if (SoftMadeManager.AddSoftMade(made))
           {
               MessageBox.Show("提交成功");
           }
@@ -76,8 +75,7 @@ namespace RenviRia.ExpressManager
             made.MadePrice = "";
             made.MadeResult = "";
             made.UserName = MainForm.user.UserName;
-            bool flag = SoftMadeManager.AddSoftMade(made);
-            if (flag == true)
+            if (SoftMadeManager.AddSoftMade(made))
             {
                 MessageBox.Show("提交成功");
             }

@@ -57,9 +57,8 @@ namespace RenviRia.ExpressManager
             need.NeedDesc = this.txtNeedDesc.Text;
             // Needs a logged-in user in MainForm.user.
             need.UserName = MainForm.user.UserName;
-            bool result = UserNeedManager.AddUserNeed(need);
             // The form stays open with its text either way, so the same need can be sent again.
-            if (result)
+            if (UserNeedManager.AddUserNeed(need))
             {
                 MessageBox.Show("提交成功");
                

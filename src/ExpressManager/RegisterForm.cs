@@ -168,8 +168,7 @@ namespace RenviRia.ExpressManager
 
         private void picregister_Click(object sender, EventArgs e)
         {
-            bool flag= ShowInfo();
-            if (flag == false) return;
+            if (!ShowInfo()) return;
 
             // Values are trimmed, so leading and trailing spaces in the password are dropped, the
             // same way ShowInfo compared them.
